@@ -1048,6 +1048,189 @@ namespace BralaTro.MetaDataService {
             }
         }
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MetadataBase", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public class MetadataBase : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EdtMetadata", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public class EdtMetadata : MetadataBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EdtNumberMetadata", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public class EdtNumberMetadata : EdtMetadata {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FieldMetadata", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DataFieldMetadata))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(CalculatedFieldMetadata))]
+    public class FieldMetadata : MetadataBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataFieldMetadata", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public class DataFieldMetadata : FieldMetadata {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CalculatedFieldMetadata", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public class CalculatedFieldMetadata : FieldMetadata {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IndexMetadata", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public class IndexMetadata : MetadataBase {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TableRelationshipMetadata", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public class TableRelationshipMetadata : MetadataBase {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AutoNoYes", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public enum AutoNoYes : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Auto = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        No = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Yes = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DecimalSeparator", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public enum DecimalSeparator : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Auto = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Dot = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Comma = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ThousandSeparator", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public enum ThousandSeparator : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Auto = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Dot = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Comma = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Space = 4,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Adjustment", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public enum Adjustment : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Left = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Right = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AccessType", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public enum AccessType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoAccess = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        View = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Edit = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Add = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Correct = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Delete = 5,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AOSAuthorization", Namespace="http://schemas.datacontract.org/2004/07/Microsoft.Dynamics.AX.Framework.Services.Met" +
+        "adata.Contracts")]
+    public enum AOSAuthorization : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CreateDelete = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UpdateDelete = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CreateUpdateDelete = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CreateReadUpdateDelete = 4,
+    }
 }
 
 #pragma warning restore 1591
